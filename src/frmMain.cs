@@ -20,8 +20,6 @@ namespace WATDate
 		}
 		void button1_Click(object sender, EventArgs e)
 		{
-			// If parsing fails, d stays 0001-01-01 and the result box shows "111" after the
-			// message box closes.
 			DateTime d = new DateTime();
 			
 			try{
@@ -32,14 +30,14 @@ namespace WATDate
 			{
 				
 				MessageBox.Show(ex.Message);
+				this.txtResultDate.Text = "";
+				return;
 				
 			}
 			
 		    string dateResult = "";
 		    
-                // Parts are joined without zero padding, so 2010-06-24 gives "2010624", and
-                // 2010-12-04 and 2010-01-24 both give "2010124".
-                dateResult =  d.Year.ToString() + d.Month.ToString()  + d.Day.ToString();
+                dateResult =  d.Year.ToString() + d.Month.ToString("00")  + d.Day.ToString("00");
                 
                
                 
