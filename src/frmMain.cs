@@ -18,7 +18,7 @@ namespace WATDate
 			
 			this.txtDate.Text = "2010 06 24";
 		}
-		void button1_Click(object sender, EventArgs e)
+		void btnStringToDate_Click(object sender, EventArgs e)
 		{
 			DateTime d = new DateTime();
 			
@@ -82,7 +82,7 @@ namespace WATDate
 			this.btnStringToDate.TabIndex = 1;
 			this.btnStringToDate.Text = "String -> DATE";
 			this.btnStringToDate.UseVisualStyleBackColor = true;
-			this.btnStringToDate.Click += new System.EventHandler(this.button1_Click);
+			this.btnStringToDate.Click += new System.EventHandler(this.btnStringToDate_Click);
 			// 
 			// txtResultDate
 			// 
