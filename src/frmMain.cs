@@ -35,14 +35,8 @@ namespace WATDate
 				
 			}
 			
-		    string dateResult = "";
-		    
-                dateResult =  d.Year.ToString() + d.Month.ToString("00")  + d.Day.ToString("00");
-                
-               
-                
-		        this.txtResultDate.Text = dateResult;
-    }
+			this.txtResultDate.Text = d.Year.ToString() + d.Month.ToString("00") + d.Day.ToString("00");
+		}
 	
 		/// <summary>
 		/// Clean up any resources being used.
